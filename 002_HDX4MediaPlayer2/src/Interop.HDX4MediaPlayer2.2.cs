@@ -1,0 +1,380 @@
+namespace HDX4MediaPlayer2 {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// IHDX4MediaPlayer2 Interface
+    /// </summary>
+    [ComImport()]
+    [Guid("AAF76FAA-C9AE-45EF-BDBF-62CED8AB7902")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    public interface IHDX4MediaPlayer2 {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Open([MarshalAs(UnmanagedType.BStr)] [In()] string pbstrMediaFileName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OpenAudioCD([MarshalAs(UnmanagedType.BStr)] [In()] string pbstrAudioCDPath, [In()] int lTrack);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OpenDVD([MarshalAs(UnmanagedType.BStr)] [In()] string pbstrDVDPath, [In()] int lTitle);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Close();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Play();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Stop();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Pause();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetState([ComAliasName("HDX4MediaPlayer2.EBESMediaPlayerState")] out EBESMediaPlayerState peState);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void StepToBegin();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void StepToEnd();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetPlayPosition([In()] double dPlayPosition);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetPlayPositionSl([In()] int lSliderPosition, [In()] int lMaxValue);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetPlayPosition(out double pdPlayPosition);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetPlayDuration(out double pdPlayDuration);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetPlaySpeed([In()] double dPlaySpeed);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetPlaySpeed(out double pdPlaySpeed);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetAverageFrameDuration(out double pdGetAverageFrameDuration);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetPlaySpeedTimerIntervall([In()] double dPlaySpeedTimerIntervall);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetPlaySpeedTimerIntervall(out double dPlaySpeedTimerIntervall);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GoToBegin();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GoToEnd();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetWindowHandle([In()] int hParentWindowHandle, [In()] int lTop, [In()] int lRight, [In()] int lWidth, [In()] int lHeight);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetWindowPosition([In()] int lTop, [In()] int lRight);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetWindowSize([In()] int lWidth, [In()] int lHeight);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SwitchIntoFullScreen([In()] int bFullScreen, [In()] int hFullScreenMessagesReceiverWindowHandle);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetFullScreenState(out bool pbFullScreen);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetVolume(out int lpVolume);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetVolume([In()] int lVolume);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetBalance(out int plBalance);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetBalance([In()] int lBalance);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetMute([In()] int bMute);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetMute(out int pbMute);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SelectAudioStream([In()] int lStreamID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetNumberOfAudioStreams(out int plNumberOfAudioStreams);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetAudioStreamsInfo([In()] int lIndex, out int pSelected, out int plStreamID, out uint pdwLCID, out uint pdwISO639Code, [MarshalAs(UnmanagedType.BStr)] out string pbstrLangName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SelectSubpictureStream([In()] int lStreamID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetNumberOfSubpictureStreams(out int plNumberOfSubpicture);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetSubpictureStreamsInfo([In()] int lIndex, out int pSelected, out int plStreamID, out uint pdwLCID, out uint pdwISO639Code, [MarshalAs(UnmanagedType.BStr)] out string pbstrLangName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetSnapshotInfo(out int plBitmapBufferSize, out int plWidth, out int plHeight, out int plRatioX, out int plRatioY, out int plBitPerPixel);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetSnapshot([In()] int pBitmapBuffer, [In()] int lWidth, [In()] int lHeight, [In()] int lStride);
+    }
+    
+    /// <summary>
+    /// IHDX4MediaPlayer2Windowless Interface
+    /// </summary>
+    [ComImport()]
+    [Guid("AAF76FAA-C9AE-45EF-BDBF-62CED8AB7906")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    public interface IHDX4MediaPlayer2Windowless : IHDX4MediaPlayer2 {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void Open([MarshalAs(UnmanagedType.BStr)] [In()] string pbstrMediaFileName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void OpenAudioCD([MarshalAs(UnmanagedType.BStr)] [In()] string pbstrAudioCDPath, [In()] int lTrack);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void OpenDVD([MarshalAs(UnmanagedType.BStr)] [In()] string pbstrDVDPath, [In()] int lTitle);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void Close();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void Play();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void Stop();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void Pause();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetState([ComAliasName("HDX4MediaPlayer2.EBESMediaPlayerState")] out EBESMediaPlayerState peState);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void StepToBegin();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void StepToEnd();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetPlayPosition([In()] double dPlayPosition);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetPlayPositionSl([In()] int lSliderPosition, [In()] int lMaxValue);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetPlayPosition(out double pdPlayPosition);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetPlayDuration(out double pdPlayDuration);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetPlaySpeed([In()] double dPlaySpeed);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetPlaySpeed(out double pdPlaySpeed);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetAverageFrameDuration(out double pdGetAverageFrameDuration);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetPlaySpeedTimerIntervall([In()] double dPlaySpeedTimerIntervall);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetPlaySpeedTimerIntervall(out double dPlaySpeedTimerIntervall);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GoToBegin();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GoToEnd();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetWindowHandle([In()] int hParentWindowHandle, [In()] int lTop, [In()] int lRight, [In()] int lWidth, [In()] int lHeight);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetWindowPosition([In()] int lTop, [In()] int lRight);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetWindowSize([In()] int lWidth, [In()] int lHeight);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SwitchIntoFullScreen([In()] int bFullScreen, [In()] int hFullScreenMessagesReceiverWindowHandle);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetFullScreenState(out bool pbFullScreen);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetVolume(out int lpVolume);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetVolume([In()] int lVolume);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetBalance(out int plBalance);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetBalance([In()] int lBalance);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetMute([In()] int bMute);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetMute(out int pbMute);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SelectAudioStream([In()] int lStreamID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetNumberOfAudioStreams(out int plNumberOfAudioStreams);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetAudioStreamsInfo([In()] int lIndex, out int pSelected, out int plStreamID, out uint pdwLCID, out uint pdwISO639Code, [MarshalAs(UnmanagedType.BStr)] out string pbstrLangName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SelectSubpictureStream([In()] int lStreamID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetNumberOfSubpictureStreams(out int plNumberOfSubpicture);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetSubpictureStreamsInfo([In()] int lIndex, out int pSelected, out int plStreamID, out uint pdwLCID, out uint pdwISO639Code, [MarshalAs(UnmanagedType.BStr)] out string pbstrLangName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetSnapshotInfo(out int plBitmapBufferSize, out int plWidth, out int plHeight, out int plRatioX, out int plRatioY, out int plBitPerPixel);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void GetSnapshot([In()] int pBitmapBuffer, [In()] int lWidth, [In()] int lHeight, [In()] int lStride);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetVideoClippingWindow([In()] int hwndClippingWindow);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetVideoPosition([In()] ref tagRECT lpSRCRect, [In()] ref tagRECT lpDSTRect);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void RepaintVideo([In()] int hwndClippingWindow, [In()] int hdcClippingWindow);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DisplayModeChanged();
+    }
+
+    /// <summary>
+    /// _IHDX4MediaPlayerEvents Interface
+    /// </summary>
+    [ComImport()]
+    [Guid("AAF76FAA-C9AE-45EF-BDBF-62CED8AB7903")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface _IHDX4MediaPlayerEvents {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnStart();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnStop();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnPause();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnProgress([In()] double dCurrentPosition, [In()] double dDuration);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnError([In()] int hrCode, [MarshalAs(UnmanagedType.BStr)] [In()] string bstrDescription);
+    }
+    
+    /// <summary>
+    /// _IHDX4MediaPlayerEventsSink Interface
+    /// </summary>
+    [ComImport()]
+    [Guid("AAF76FAA-C9AE-45EF-BDBF-62CED8AB7904")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _IHDX4MediaPlayerEventsSink {
+        
+        [DispId(10)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnStart();
+        
+        [DispId(20)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnStop();
+        
+        [DispId(30)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnPause();
+        
+        [DispId(40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnProgress([In()] double dCurrentPosition, [In()] double dDuration);
+        
+        [DispId(50)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnError([In()] int hrCode, [MarshalAs(UnmanagedType.BStr)] [In()] string bstrDescription);
+    }
+    
+    /// <summary>
+    /// SupportTypes for _IHDX4MediaPlayerEventsSink_OnErrorEventHandler
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IHDX4MediaPlayerEventsSink_OnErrorEventHandler([In()] int hrCode, [MarshalAs(UnmanagedType.BStr)] [In()] string bstrDescription);
+
+    /// <summary>
+    /// SupportTypes for _IHDX4MediaPlayerEventsSink_OnPauseEventHandler
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IHDX4MediaPlayerEventsSink_OnPauseEventHandler();
+
+    /// <summary>
+    /// SupportTypes for _IHDX4MediaPlayerEventsSink_OnProgressEventHandler
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IHDX4MediaPlayerEventsSink_OnProgressEventHandler([In()] double dCurrentPosition, [In()] double dDuration);
+
+    /// <summary>
+    /// SupportTypes for _IHDX4MediaPlayerEventsSink_OnStartEventHandler
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IHDX4MediaPlayerEventsSink_OnStartEventHandler();
+    
+    /// <summary>
+    /// SupportTypes for _IHDX4MediaPlayerEventsSink_OnStopEventHandler
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IHDX4MediaPlayerEventsSink_OnStopEventHandler();
+
+    public enum __MIDL___MIDL_itf_HDX4MediaPlayer2_0002_0161_0001 {
+        eBESMPS_NONE = 0,
+        eBESMPS_PAUSE = 1,
+        eBESMPS_PLAY = 2,
+        eBESMPS_STOP = 3,
+        eBESMPS_CLOSED = 4,
+    }
+
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
+    public struct tagRECT {        public int left;
+
+        public int top;
+
+        public int right;
+
+        public int bottom;
+    }
+}
