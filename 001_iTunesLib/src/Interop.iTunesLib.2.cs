@@ -516,4 +516,240 @@ namespace iTunesLib {
 
     [ComVisible(false)]
     public delegate void _IiTunesEvents_OnSoundVolumeChangedEventEventHandler([In] int newVolume);
+
+    [ComImport()]
+    [Guid("9DD6680B-3EDC-40DB-A771-E6FE4832E34A")]
+    [CoClass(typeof(iTunesAppClass))]
+    public interface iTunesApp : IiTunes, _IiTunesEvents_Event {
+    }
+
+    [ComImport()]
+    [Guid("7063AAF6-ABA0-493B-B4FC-920A9F105875")]
+    [CoClass(typeof(iTunesConvertOperationStatusClass))]
+    public interface iTunesConvertOperationStatus : IITConvertOperationStatus, _IITConvertOperationStatusEvents_Event {
+    }
+
+    [ComEventInterface(typeof(_IiTunesEvents), typeof(_IiTunesEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IiTunesEvents_Event {
+
+        event _IiTunesEvents_OnDatabaseChangedEventEventHandler OnDatabaseChangedEvent;
+
+        event _IiTunesEvents_OnPlayerPlayEventEventHandler OnPlayerPlayEvent;
+
+        event _IiTunesEvents_OnPlayerStopEventEventHandler OnPlayerStopEvent;
+
+        event _IiTunesEvents_OnPlayerPlayingTrackChangedEventEventHandler OnPlayerPlayingTrackChangedEvent;
+
+        event _IiTunesEvents_OnUserInterfaceEnabledEventEventHandler OnUserInterfaceEnabledEvent;
+
+        event _IiTunesEvents_OnCOMCallsDisabledEventEventHandler OnCOMCallsDisabledEvent;
+
+        event _IiTunesEvents_OnCOMCallsEnabledEventEventHandler OnCOMCallsEnabledEvent;
+
+        event _IiTunesEvents_OnQuittingEventEventHandler OnQuittingEvent;
+
+        event _IiTunesEvents_OnAboutToPromptUserToQuitEventEventHandler OnAboutToPromptUserToQuitEvent;
+
+        event _IiTunesEvents_OnSoundVolumeChangedEventEventHandler OnSoundVolumeChangedEvent;
+    }
+
+    public sealed class _IiTunesEvents_EventProvider : _IiTunesEvents_Event {
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
+        private _IiTunesEvents_SinkHelper m_SinkHelper;
+
+        public _IiTunesEvents_EventProvider(object pointContainer) {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointContainer;
+        }
+
+        private _IiTunesEvents_SinkHelper SinkHelper {
+            get {
+                if (m_SinkHelper == null) {
+                    Guid iid = typeof(_IiTunesEvents).GUID;
+                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+                    _IiTunesEvents_SinkHelper sinkHelper = new _IiTunesEvents_SinkHelper();
+                    int cookie;
+                    connectionPoint.Advise(sinkHelper, out cookie);
+                    m_SinkHelper = sinkHelper;
+                }
+                return m_SinkHelper;
+            }
+        }
+
+        public event _IiTunesEvents_OnDatabaseChangedEventEventHandler OnDatabaseChangedEvent {
+            add { SinkHelper.m_OnDatabaseChangedEventDelegate += value; }
+            remove { SinkHelper.m_OnDatabaseChangedEventDelegate -= value; }
+        }
+
+        public event _IiTunesEvents_OnPlayerPlayEventEventHandler OnPlayerPlayEvent {
+            add { SinkHelper.m_OnPlayerPlayEventDelegate += value; }
+            remove { SinkHelper.m_OnPlayerPlayEventDelegate -= value; }
+        }
+
+        public event _IiTunesEvents_OnPlayerStopEventEventHandler OnPlayerStopEvent {
+            add { SinkHelper.m_OnPlayerStopEventDelegate += value; }
+            remove { SinkHelper.m_OnPlayerStopEventDelegate -= value; }
+        }
+
+        public event _IiTunesEvents_OnPlayerPlayingTrackChangedEventEventHandler OnPlayerPlayingTrackChangedEvent {
+            add { SinkHelper.m_OnPlayerPlayingTrackChangedEventDelegate += value; }
+            remove { SinkHelper.m_OnPlayerPlayingTrackChangedEventDelegate -= value; }
+        }
+
+        public event _IiTunesEvents_OnUserInterfaceEnabledEventEventHandler OnUserInterfaceEnabledEvent {
+            add { SinkHelper.m_OnUserInterfaceEnabledEventDelegate += value; }
+            remove { SinkHelper.m_OnUserInterfaceEnabledEventDelegate -= value; }
+        }
+
+        public event _IiTunesEvents_OnCOMCallsDisabledEventEventHandler OnCOMCallsDisabledEvent {
+            add { SinkHelper.m_OnCOMCallsDisabledEventDelegate += value; }
+            remove { SinkHelper.m_OnCOMCallsDisabledEventDelegate -= value; }
+        }
+
+        public event _IiTunesEvents_OnCOMCallsEnabledEventEventHandler OnCOMCallsEnabledEvent {
+            add { SinkHelper.m_OnCOMCallsEnabledEventDelegate += value; }
+            remove { SinkHelper.m_OnCOMCallsEnabledEventDelegate -= value; }
+        }
+
+        public event _IiTunesEvents_OnQuittingEventEventHandler OnQuittingEvent {
+            add { SinkHelper.m_OnQuittingEventDelegate += value; }
+            remove { SinkHelper.m_OnQuittingEventDelegate -= value; }
+        }
+
+        public event _IiTunesEvents_OnAboutToPromptUserToQuitEventEventHandler OnAboutToPromptUserToQuitEvent {
+            add { SinkHelper.m_OnAboutToPromptUserToQuitEventDelegate += value; }
+            remove { SinkHelper.m_OnAboutToPromptUserToQuitEventDelegate -= value; }
+        }
+
+        public event _IiTunesEvents_OnSoundVolumeChangedEventEventHandler OnSoundVolumeChangedEvent {
+            add { SinkHelper.m_OnSoundVolumeChangedEventDelegate += value; }
+            remove { SinkHelper.m_OnSoundVolumeChangedEventDelegate -= value; }
+        }
+    }
+
+    public sealed class _IiTunesEvents_SinkHelper : _IiTunesEvents {
+
+        public _IiTunesEvents_OnDatabaseChangedEventEventHandler m_OnDatabaseChangedEventDelegate;
+
+        public _IiTunesEvents_OnPlayerPlayEventEventHandler m_OnPlayerPlayEventDelegate;
+
+        public _IiTunesEvents_OnPlayerStopEventEventHandler m_OnPlayerStopEventDelegate;
+
+        public _IiTunesEvents_OnPlayerPlayingTrackChangedEventEventHandler m_OnPlayerPlayingTrackChangedEventDelegate;
+
+        public _IiTunesEvents_OnUserInterfaceEnabledEventEventHandler m_OnUserInterfaceEnabledEventDelegate;
+
+        public _IiTunesEvents_OnCOMCallsDisabledEventEventHandler m_OnCOMCallsDisabledEventDelegate;
+
+        public _IiTunesEvents_OnCOMCallsEnabledEventEventHandler m_OnCOMCallsEnabledEventDelegate;
+
+        public _IiTunesEvents_OnQuittingEventEventHandler m_OnQuittingEventDelegate;
+
+        public _IiTunesEvents_OnAboutToPromptUserToQuitEventEventHandler m_OnAboutToPromptUserToQuitEventDelegate;
+
+        public _IiTunesEvents_OnSoundVolumeChangedEventEventHandler m_OnSoundVolumeChangedEventDelegate;
+
+        public void OnDatabaseChangedEvent(object deletedObjectIDs, object changedObjectIDs) {
+            if (m_OnDatabaseChangedEventDelegate != null) m_OnDatabaseChangedEventDelegate(deletedObjectIDs, changedObjectIDs);
+        }
+
+        public void OnPlayerPlayEvent(object iTrack) {
+            if (m_OnPlayerPlayEventDelegate != null) m_OnPlayerPlayEventDelegate(iTrack);
+        }
+
+        public void OnPlayerStopEvent(object iTrack) {
+            if (m_OnPlayerStopEventDelegate != null) m_OnPlayerStopEventDelegate(iTrack);
+        }
+
+        public void OnPlayerPlayingTrackChangedEvent(object iTrack) {
+            if (m_OnPlayerPlayingTrackChangedEventDelegate != null) m_OnPlayerPlayingTrackChangedEventDelegate(iTrack);
+        }
+
+        public void OnUserInterfaceEnabledEvent() {
+            if (m_OnUserInterfaceEnabledEventDelegate != null) m_OnUserInterfaceEnabledEventDelegate();
+        }
+
+        public void OnCOMCallsDisabledEvent(ITCOMDisabledReason reason) {
+            if (m_OnCOMCallsDisabledEventDelegate != null) m_OnCOMCallsDisabledEventDelegate(reason);
+        }
+
+        public void OnCOMCallsEnabledEvent() {
+            if (m_OnCOMCallsEnabledEventDelegate != null) m_OnCOMCallsEnabledEventDelegate();
+        }
+
+        public void OnQuittingEvent() {
+            if (m_OnQuittingEventDelegate != null) m_OnQuittingEventDelegate();
+        }
+
+        public void OnAboutToPromptUserToQuitEvent() {
+            if (m_OnAboutToPromptUserToQuitEventDelegate != null) m_OnAboutToPromptUserToQuitEventDelegate();
+        }
+
+        public void OnSoundVolumeChangedEvent(int newVolume) {
+            if (m_OnSoundVolumeChangedEventDelegate != null) m_OnSoundVolumeChangedEventDelegate(newVolume);
+        }
+    }
+
+    [ComEventInterface(typeof(_IITConvertOperationStatusEvents), typeof(_IITConvertOperationStatusEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IITConvertOperationStatusEvents_Event {
+
+        event _IITConvertOperationStatusEvents_OnConvertOperationStatusChangedEventEventHandler OnConvertOperationStatusChangedEvent;
+
+        event _IITConvertOperationStatusEvents_OnConvertOperationCompleteEventEventHandler OnConvertOperationCompleteEvent;
+    }
+
+    public sealed class _IITConvertOperationStatusEvents_EventProvider : _IITConvertOperationStatusEvents_Event {
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
+        private _IITConvertOperationStatusEvents_SinkHelper m_SinkHelper;
+
+        public _IITConvertOperationStatusEvents_EventProvider(object pointContainer) {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointContainer;
+        }
+
+        private _IITConvertOperationStatusEvents_SinkHelper SinkHelper {
+            get {
+                if (m_SinkHelper == null) {
+                    Guid iid = typeof(_IITConvertOperationStatusEvents).GUID;
+                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+                    _IITConvertOperationStatusEvents_SinkHelper sinkHelper = new _IITConvertOperationStatusEvents_SinkHelper();
+                    int cookie;
+                    connectionPoint.Advise(sinkHelper, out cookie);
+                    m_SinkHelper = sinkHelper;
+                }
+                return m_SinkHelper;
+            }
+        }
+
+        public event _IITConvertOperationStatusEvents_OnConvertOperationStatusChangedEventEventHandler OnConvertOperationStatusChangedEvent {
+            add { SinkHelper.m_OnConvertOperationStatusChangedEventDelegate += value; }
+            remove { SinkHelper.m_OnConvertOperationStatusChangedEventDelegate -= value; }
+        }
+
+        public event _IITConvertOperationStatusEvents_OnConvertOperationCompleteEventEventHandler OnConvertOperationCompleteEvent {
+            add { SinkHelper.m_OnConvertOperationCompleteEventDelegate += value; }
+            remove { SinkHelper.m_OnConvertOperationCompleteEventDelegate -= value; }
+        }
+    }
+
+    public sealed class _IITConvertOperationStatusEvents_SinkHelper : _IITConvertOperationStatusEvents {
+
+        public _IITConvertOperationStatusEvents_OnConvertOperationStatusChangedEventEventHandler m_OnConvertOperationStatusChangedEventDelegate;
+
+        public _IITConvertOperationStatusEvents_OnConvertOperationCompleteEventEventHandler m_OnConvertOperationCompleteEventDelegate;
+
+        public void OnConvertOperationStatusChangedEvent(string trackName, int progressValue, int maxProgressValue) {
+            if (m_OnConvertOperationStatusChangedEventDelegate != null) m_OnConvertOperationStatusChangedEventDelegate(trackName, progressValue, maxProgressValue);
+        }
+
+        public void OnConvertOperationCompleteEvent() {
+            if (m_OnConvertOperationCompleteEventDelegate != null) m_OnConvertOperationCompleteEventDelegate();
+        }
+    }
 }

@@ -307,6 +307,56 @@ namespace iTunesLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743891)]
         public virtual extern void GetITObjectPersistentIDs([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object iObject, out int highID, out int lowID);
+        
+        /// <summary>
+        /// OnDatabaseChangedEvent
+        /// </summary>
+        public virtual extern event _IiTunesEvents_OnDatabaseChangedEventEventHandler OnDatabaseChangedEvent;
+        
+        /// <summary>
+        /// OnPlayerPlayEvent
+        /// </summary>
+        public virtual extern event _IiTunesEvents_OnPlayerPlayEventEventHandler OnPlayerPlayEvent;
+        
+        /// <summary>
+        /// OnPlayerStopEvent
+        /// </summary>
+        public virtual extern event _IiTunesEvents_OnPlayerStopEventEventHandler OnPlayerStopEvent;
+        
+        /// <summary>
+        /// OnPlayerPlayingTrackChangedEvent
+        /// </summary>
+        public virtual extern event _IiTunesEvents_OnPlayerPlayingTrackChangedEventEventHandler OnPlayerPlayingTrackChangedEvent;
+        
+        /// <summary>
+        /// OnUserInterfaceEnabledEvent
+        /// </summary>
+        public virtual extern event _IiTunesEvents_OnUserInterfaceEnabledEventEventHandler OnUserInterfaceEnabledEvent;
+        
+        /// <summary>
+        /// OnCOMCallsDisabledEvent
+        /// </summary>
+        public virtual extern event _IiTunesEvents_OnCOMCallsDisabledEventEventHandler OnCOMCallsDisabledEvent;
+        
+        /// <summary>
+        /// OnCOMCallsEnabledEvent
+        /// </summary>
+        public virtual extern event _IiTunesEvents_OnCOMCallsEnabledEventEventHandler OnCOMCallsEnabledEvent;
+        
+        /// <summary>
+        /// OnQuittingEvent
+        /// </summary>
+        public virtual extern event _IiTunesEvents_OnQuittingEventEventHandler OnQuittingEvent;
+        
+        /// <summary>
+        /// OnAboutToPromptUserToQuitEvent
+        /// </summary>
+        public virtual extern event _IiTunesEvents_OnAboutToPromptUserToQuitEventEventHandler OnAboutToPromptUserToQuitEvent;
+        
+        /// <summary>
+        /// OnSoundVolumeChangedEvent
+        /// </summary>
+        public virtual extern event _IiTunesEvents_OnSoundVolumeChangedEventEventHandler OnSoundVolumeChangedEvent;
     }
 
     /// <summary>
@@ -332,6 +382,37 @@ namespace iTunesLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809345)]
         public virtual extern void StopConversion();
+        
+        /// <summary>
+        /// InProgress
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+        public virtual extern bool InProgress {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+            get;
+        }
+        
+        /// <summary>
+        /// Tracks
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+        public virtual extern IITTrackCollection Tracks {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// OnConvertOperationStatusChangedEvent
+        /// </summary>
+        public virtual extern event _IITConvertOperationStatusEvents_OnConvertOperationStatusChangedEventEventHandler OnConvertOperationStatusChangedEvent;
+        
+        /// <summary>
+        /// OnConvertOperationCompleteEvent
+        /// </summary>
+        public virtual extern event _IITConvertOperationStatusEvents_OnConvertOperationCompleteEventEventHandler OnConvertOperationCompleteEvent;
     }
     
     /// <summary>

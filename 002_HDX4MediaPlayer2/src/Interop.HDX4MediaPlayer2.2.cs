@@ -360,7 +360,124 @@ namespace HDX4MediaPlayer2 {
     [ComVisible(false)]
     public delegate void _IHDX4MediaPlayerEventsSink_OnStopEventHandler();
 
-    public enum __MIDL___MIDL_itf_HDX4MediaPlayer2_0002_0161_0001 {
+    /// <summary>
+    /// HDX4MediaPlayer2Impl Interface
+    /// </summary>
+    [ComImport()]
+    [Guid("AAF76FAA-C9AE-45EF-BDBF-62CED8AB7902")]
+    [CoClass(typeof(HDX4MediaPlayer2ImplClass))]
+    public interface HDX4MediaPlayer2Impl : IHDX4MediaPlayer2, _IHDX4MediaPlayerEventsSink_Event {
+    }
+
+    /// <summary>
+    /// _IHDX4MediaPlayerEventsSink_Event Interface
+    /// </summary>
+    [ComEventInterface(typeof(_IHDX4MediaPlayerEventsSink), typeof(_IHDX4MediaPlayerEventsSink_EventProvider))]
+    [ComVisible(false)]
+    public interface _IHDX4MediaPlayerEventsSink_Event {
+        
+        event _IHDX4MediaPlayerEventsSink_OnStartEventHandler OnStart;
+        
+        event _IHDX4MediaPlayerEventsSink_OnStopEventHandler OnStop;
+        
+        event _IHDX4MediaPlayerEventsSink_OnPauseEventHandler OnPause;
+        
+        event _IHDX4MediaPlayerEventsSink_OnProgressEventHandler OnProgress;
+        
+        event _IHDX4MediaPlayerEventsSink_OnErrorEventHandler OnError;
+    }
+
+    /// <summary>
+    /// _IHDX4MediaPlayerEventsSink_EventProvider Class
+    /// </summary>
+    public sealed class _IHDX4MediaPlayerEventsSink_EventProvider : _IHDX4MediaPlayerEventsSink_Event {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private _IHDX4MediaPlayerEventsSink_SinkHelper m_SinkHelper;
+        
+        public _IHDX4MediaPlayerEventsSink_EventProvider(object pointContainer) {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointContainer;
+        }
+        
+        private _IHDX4MediaPlayerEventsSink_SinkHelper SinkHelper {
+            get {
+                if (m_SinkHelper == null) {
+                    Guid iid = typeof(_IHDX4MediaPlayerEventsSink).GUID;
+                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+                    _IHDX4MediaPlayerEventsSink_SinkHelper sinkHelper = new _IHDX4MediaPlayerEventsSink_SinkHelper();
+                    int cookie;
+                    connectionPoint.Advise(sinkHelper, out cookie);
+                    m_SinkHelper = sinkHelper;
+                }
+                return m_SinkHelper;
+            }
+        }
+        
+        public event _IHDX4MediaPlayerEventsSink_OnStartEventHandler OnStart {
+            add { SinkHelper.m_OnStartDelegate += value; }
+            remove { SinkHelper.m_OnStartDelegate -= value; }
+        }
+        
+        public event _IHDX4MediaPlayerEventsSink_OnStopEventHandler OnStop {
+            add { SinkHelper.m_OnStopDelegate += value; }
+            remove { SinkHelper.m_OnStopDelegate -= value; }
+        }
+        
+        public event _IHDX4MediaPlayerEventsSink_OnPauseEventHandler OnPause {
+            add { SinkHelper.m_OnPauseDelegate += value; }
+            remove { SinkHelper.m_OnPauseDelegate -= value; }
+        }
+        
+        public event _IHDX4MediaPlayerEventsSink_OnProgressEventHandler OnProgress {
+            add { SinkHelper.m_OnProgressDelegate += value; }
+            remove { SinkHelper.m_OnProgressDelegate -= value; }
+        }
+        
+        public event _IHDX4MediaPlayerEventsSink_OnErrorEventHandler OnError {
+            add { SinkHelper.m_OnErrorDelegate += value; }
+            remove { SinkHelper.m_OnErrorDelegate -= value; }
+        }
+    }
+
+    /// <summary>
+    /// _IHDX4MediaPlayerEventsSink_SinkHelper Class
+    /// </summary>
+    public sealed class _IHDX4MediaPlayerEventsSink_SinkHelper : _IHDX4MediaPlayerEventsSink {
+        
+        public _IHDX4MediaPlayerEventsSink_OnStartEventHandler m_OnStartDelegate;
+        
+        public _IHDX4MediaPlayerEventsSink_OnStopEventHandler m_OnStopDelegate;
+        
+        public _IHDX4MediaPlayerEventsSink_OnPauseEventHandler m_OnPauseDelegate;
+        
+        public _IHDX4MediaPlayerEventsSink_OnProgressEventHandler m_OnProgressDelegate;
+        
+        public _IHDX4MediaPlayerEventsSink_OnErrorEventHandler m_OnErrorDelegate;
+        
+        public void OnStart() {
+            if (m_OnStartDelegate != null) m_OnStartDelegate();
+        }
+        
+        public void OnStop() {
+            if (m_OnStopDelegate != null) m_OnStopDelegate();
+        }
+        
+        public void OnPause() {
+            if (m_OnPauseDelegate != null) m_OnPauseDelegate();
+        }
+        
+        public void OnProgress(double dCurrentPosition, double dDuration) {
+            if (m_OnProgressDelegate != null) m_OnProgressDelegate(dCurrentPosition, dDuration);
+        }
+        
+        public void OnError(int hrCode, string bstrDescription) {
+            if (m_OnErrorDelegate != null) m_OnErrorDelegate(hrCode, bstrDescription);
+        }
+    }
+
+    public enum EBESMediaPlayerState {
         eBESMPS_NONE = 0,
         eBESMPS_PAUSE = 1,
         eBESMPS_PLAY = 2,

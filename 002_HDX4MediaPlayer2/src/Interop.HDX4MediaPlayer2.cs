@@ -304,6 +304,16 @@ namespace HDX4MediaPlayer2 {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void DisplayModeChanged();
+        
+        public virtual extern event _IHDX4MediaPlayerEventsSink_OnStartEventHandler OnStart;
+        
+        public virtual extern event _IHDX4MediaPlayerEventsSink_OnStopEventHandler OnStop;
+        
+        public virtual extern event _IHDX4MediaPlayerEventsSink_OnPauseEventHandler OnPause;
+        
+        public virtual extern event _IHDX4MediaPlayerEventsSink_OnProgressEventHandler OnProgress;
+        
+        public virtual extern event _IHDX4MediaPlayerEventsSink_OnErrorEventHandler OnError;
     }
 
     [Guid("304CD763-3644-4657-9B45-A27AE682B1BD")]

@@ -91,6 +91,13 @@ namespace HDX4MediaConverter2
 		void CreateProcessor([In] [ComAliasName("HDX4MediaConverter2.EBEProcessingStreamType")] EBEProcessingStreamType sStreamType, [MarshalAs(UnmanagedType.Interface)] out IHDX4MediaConverterProcessorJob ppProcessor);
 	}
 
+	[Guid("84965CA8-35BD-4DDC-8285-F75005CE4FFC")]
+	[CoClass(typeof(HDX4MediaConverterProcessorManagerClass))]
+	[ComImport]
+	public interface HDX4MediaConverterProcessorManager : IHDX4MediaConverterProcessorManager
+	{
+	}
+
 	public enum __MIDL___MIDL_itf_HDX4MediaConverter_0001_0067_0001
 	{
 		EEBPST_NONE = -1,
@@ -271,6 +278,13 @@ namespace HDX4MediaConverter2
 		void GetVersion([In] uint dwVersionIndex, [Out] [MarshalAs(UnmanagedType.Interface)] out IHDX4MediaConverterProfile pMediaConverterProfile);
 	}
 
+	[Guid("190D0AA2-3608-4406-842C-D3F2B0E670D0")]
+	[CoClass(typeof(CHDX4MediaConverterProfileManagerImplClass))]
+	[ComImport]
+	public interface CHDX4MediaConverterProfileManagerImpl : IHDX4MediaConverterProfileManager
+	{
+	}
+
 	[Guid("190D0AA2-3608-4406-842C-D3F2B0E670C3")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
@@ -318,6 +332,13 @@ namespace HDX4MediaConverter2
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void SetFrameRate([In] double dFrameRate);
+	}
+
+	[Guid("190D0AA2-3608-4406-842C-D3F2B0E670C3")]
+	[CoClass(typeof(CHDX4MediaConverterSampleProfileImplClass))]
+	[ComImport]
+	public interface CHDX4MediaConverterSampleProfileImpl : IHDX4MediaConverterSampleProfile
+	{
 	}
 
 	[Guid("1DD6F308-7187-476B-BC09-ABF11D7DFAA0")]
