@@ -1,9 +1,10 @@
-// The library's one example: drives iTunes through the interop types, here on the stand-in servers of stubs/.
+// The library's one example: drives the HDX4 player and iTunes through the interop types, here on the stand-in servers of stubs/.
 // Run: mono examples/Example/bin/Debug/net48/Example.exe <media file>...
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
+using HDX4MediaPlayer2;
 using iTunesLib;
 using Stubs;
 
@@ -11,7 +12,49 @@ static class Program
 {
     static void Main(string[] files)
     {
+        if (files.Length == 0)
+        {
+            Console.WriteLine("usage: Example.exe <media file>...");
+            return;
+        }
+        Player(files[0]);
         ITunes(files);
+    }
+
+    static void Player(string file)
+    {
+        // On Windows with the HDX4 Media Player 2 engine this is `new HDX4MediaPlayer2Impl()`.
+        HDX4MediaPlayer2Impl player = ComRuntime.Create<HDX4MediaPlayer2Impl>();
+        player.OnStart += () => Console.WriteLine("Player: started");
+        player.OnPause += () => Console.WriteLine("Player: paused");
+        player.OnStop += () => Console.WriteLine("Player: stopped");
+        player.OnError += (hrCode, description) => Console.WriteLine("Player: error event 0x{0:X8}: {1}", hrCode, description);
+
+        if (!Try("Player", file, () => player.Open(file)))
+            return;
+        PrintPlayer(player, "opened " + file);
+        player.Play();
+        PrintPlayer(player, "play");
+        player.SetVolume(80);
+        player.SetPlayPosition(12.5);
+        PrintPlayer(player, "volume and position set");
+        player.Pause();
+        PrintPlayer(player, "pause");
+        player.Stop();
+        PrintPlayer(player, "stop");
+        player.Close();
+        PrintPlayer(player, "close");
+    }
+
+    static void PrintPlayer(HDX4MediaPlayer2Impl player, string step)
+    {
+        EBESMediaPlayerState state;
+        int volume;
+        double position;
+        player.GetState(out state);
+        player.GetVolume(out volume);
+        player.GetPlayPosition(out position);
+        Console.WriteLine("Player: {0}: state {1}, volume {2}, position {3} s", step, state, volume, position);
     }
 
     static void ITunes(string[] files)
