@@ -1,9 +1,12 @@
-// The library's one example: drives the HDX4 player and iTunes through the interop types, here on the stand-in servers of stubs/.
+// The library's one example: drives the HDX4 converter, the HDX4 player and iTunes through the interop types,
+// here on the stand-in servers of stubs/.
 // Run: mono examples/Example/bin/Debug/net48/Example.exe <media file>...
 using System;
+using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
+using HDX4MediaConverter2;
 using HDX4MediaPlayer2;
 using iTunesLib;
 using Stubs;
@@ -17,8 +20,79 @@ static class Program
             Console.WriteLine("usage: Example.exe <media file>...");
             return;
         }
-        Player(files[0]);
-        ITunes(files);
+        string[] converted = Convert(files);
+        Player(converted[0]);
+        ITunes(converted);
+    }
+
+    // Converts each file into <name>.converted<ext> beside it, and returns the converted files
+    // (a file that could not be converted stands for itself, so that the other parts report it too).
+    static string[] Convert(string[] files)
+    {
+        // On Windows with the HDX4 Media Converter 2 engine this is `new CHDX4MediaConverterSampleProfileImpl()`, and so on.
+        CHDX4MediaConverterSampleProfileImpl profile = ComRuntime.Create<CHDX4MediaConverterSampleProfileImpl>();
+        profile.CreateProfile(EBEProfileTemplates.eEBPT_IPOD);
+        profile.SetFrameSize(320, 240);
+        string profileXml;
+        profile.GetProfile(out profileXml);
+
+        // The library declares no class for the converter itself: the engine hands it out.
+        IHDX4MediaConverter converter = Converter.Create();
+        string[] converted = files.Select(file =>
+        {
+            string target = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(file)), Path.GetFileNameWithoutExtension(file) + ".converted" + Path.GetExtension(file));
+            CHDX4MediaConverterJobImpl job = ComRuntime.Create<CHDX4MediaConverterJobImpl>();
+            job.CreateFileJob(target, file, 0, 0);
+            job.AddVideoStream(0, 0);
+            job.AddAudioStream(0, 0);
+            job.SetProfile(profileXml);
+            string jobXml;
+            job.Get(out jobXml);
+            Console.WriteLine("Converter: job " + jobXml);
+            converter.Reset();
+            converter.AddJob(job);
+            bool done = Try("Converter", file, converter.EncRun);
+            EBEWorkState state;
+            ((IHDX4MediaConverterState)converter).GetState(out state);
+            Console.WriteLine("Converter: state " + state);
+            return done ? target : file;
+        }).ToArray();
+
+        CHDX4MediaConverterProfileManagerImpl profiles = ComRuntime.Create<CHDX4MediaConverterProfileManagerImpl>();
+        profiles.LoadProfilesCollection("<Profiles>" + profileXml + "</Profiles>");
+        var components = (HDX4MediaConverter2.IHDX4ManagerComponentsLoader)profiles;
+        components.AddLocation(AppDomain.CurrentDomain.BaseDirectory);
+        string location;
+        components.GetLocation(0, out location);
+        Console.WriteLine("Converter: components location " + location);
+        uint versions;
+        profiles.GetNumberOfVersions(out versions);
+        for (uint i = 0; i < versions; i++)
+        {
+            string name, description;
+            profiles.GetVersionDescription(i, out name, out description);
+            Console.WriteLine("Converter: profile version {0}: {1}", name, description);
+        }
+
+        HDX4MediaConverterProcessorManager processors = ComRuntime.Create<HDX4MediaConverterProcessorManager>();
+        IHDX4MediaConverterProcessorJob processor;
+        processors.CreateProcessor(EBEProcessingStreamType.EEBPST_VIDEO, out processor);
+        foreach (EBEProcessingFilterType type in new[] { EBEProcessingFilterType.EEBPFT_VIDEO_SEPIA, EBEProcessingFilterType.EEBPFT_VIDEO_ROTATE })
+        {
+            IHDX4MediaConverterFilter filter;
+            processors.CreateFilter(type, out filter);
+            processor.AddFilter(filter);
+        }
+        uint filters;
+        processor.GetNumberOfFilters(out filters);
+        for (uint i = 0; i < filters; i++)
+        {
+            string name, description;
+            EBEProcessingFilterType type;
+            processor.GetFilterDescription(i, out name, out description, out type);
+            Console.WriteLine("Converter: video filter {0}: {1}", name, description);
+        }
+        return converted;
     }
 
     static void Player(string file)
