@@ -101,16 +101,19 @@ namespace Stubs
 
         public void GetVideoStreamInfo(uint dwStreamIndex, out int plVideoStreamID, out int pbDirectStream)
         {
-            XElement stream = ConverterEngine.At(job.Elements("VideoStream"), dwStreamIndex);
-            plVideoStreamID = (int)stream.Attribute("id");
-            pbDirectStream = (int)stream.Attribute("direct");
+            StreamInfo("VideoStream", dwStreamIndex, out plVideoStreamID, out pbDirectStream);
         }
 
         public void GetAudioStreamInfo(uint dwStreamIndex, out int plAudioStreamID, out int pbDirectStream)
         {
-            XElement stream = ConverterEngine.At(job.Elements("AudioStream"), dwStreamIndex);
-            plAudioStreamID = (int)stream.Attribute("id");
-            pbDirectStream = (int)stream.Attribute("direct");
+            StreamInfo("AudioStream", dwStreamIndex, out plAudioStreamID, out pbDirectStream);
+        }
+
+        void StreamInfo(string kind, uint index, out int id, out int direct)
+        {
+            XElement stream = ConverterEngine.At(job.Elements(kind), index);
+            id = (int)stream.Attribute("id");
+            direct = (int)stream.Attribute("direct");
         }
     }
 
