@@ -44,7 +44,7 @@ namespace Stubs
     [Guid("1C0AC99E-CD7E-45F6-81C1-7BEEFE9BF8C0")]
     public class ConverterJob
     {
-        XElement job = new XElement("Job");
+        readonly XElement job = new XElement("Job");
 
         public void CreateFileJob(string bstrTargetFilepath, string bstrSourceFilepath, double dStartPosition, double dEndPosition)
         {
@@ -69,11 +69,6 @@ namespace Stubs
             XElement profile = ConverterEngine.Parse(strXMLProfile, "Profile");
             job.Elements("Profile").Remove();
             job.Add(profile);
-        }
-
-        public void Clear()
-        {
-            job = new XElement("Job");
         }
 
         public void Get(out string pbstrJob)
