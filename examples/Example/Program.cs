@@ -155,7 +155,9 @@ static class Program
         var complete = new ManualResetEvent(false);
         conversion.OnConvertOperationStatusChangedEvent += (name, done, total) => Console.WriteLine("iTunes: converting {0}: {1} of {2} bytes", name, done, total);
         conversion.OnConvertOperationCompleteEvent += () => complete.Set();
-        complete.WaitOne();
+        // A conversion that ended before the handler was attached raises no more events.
+        if (conversion.InProgress)
+            complete.WaitOne();
         Console.WriteLine("iTunes: conversion complete, in progress: " + conversion.InProgress);
     }
 
