@@ -560,6 +560,10 @@ namespace iTunesLib {
 
         private _IiTunesEvents_SinkHelper m_SinkHelper;
 
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private int m_Cookie;
+
         public _IiTunesEvents_EventProvider(object pointContainer) {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointContainer;
         }
@@ -568,65 +572,84 @@ namespace iTunesLib {
             get {
                 if (m_SinkHelper == null) {
                     Guid iid = typeof(_IiTunesEvents).GUID;
-                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
-                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                     _IiTunesEvents_SinkHelper sinkHelper = new _IiTunesEvents_SinkHelper();
-                    int cookie;
-                    connectionPoint.Advise(sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out m_Cookie);
                     m_SinkHelper = sinkHelper;
                 }
                 return m_SinkHelper;
             }
         }
 
+        // A discarded provider unadvises its sink, as does the removal of the last handler.
+        ~_IiTunesEvents_EventProvider() {
+            if (m_SinkHelper != null) m_ConnectionPoint.Unadvise(m_Cookie);
+        }
+
+        private void UnadviseIfUnused() {
+            if (m_SinkHelper.m_OnDatabaseChangedEventDelegate == null &&
+                m_SinkHelper.m_OnPlayerPlayEventDelegate == null &&
+                m_SinkHelper.m_OnPlayerStopEventDelegate == null &&
+                m_SinkHelper.m_OnPlayerPlayingTrackChangedEventDelegate == null &&
+                m_SinkHelper.m_OnUserInterfaceEnabledEventDelegate == null &&
+                m_SinkHelper.m_OnCOMCallsDisabledEventDelegate == null &&
+                m_SinkHelper.m_OnCOMCallsEnabledEventDelegate == null &&
+                m_SinkHelper.m_OnQuittingEventDelegate == null &&
+                m_SinkHelper.m_OnAboutToPromptUserToQuitEventDelegate == null &&
+                m_SinkHelper.m_OnSoundVolumeChangedEventDelegate == null) {
+                m_ConnectionPoint.Unadvise(m_Cookie);
+                m_SinkHelper = null;
+            }
+        }
+
         public event _IiTunesEvents_OnDatabaseChangedEventEventHandler OnDatabaseChangedEvent {
             add { SinkHelper.m_OnDatabaseChangedEventDelegate += value; }
-            remove { SinkHelper.m_OnDatabaseChangedEventDelegate -= value; }
+            remove { SinkHelper.m_OnDatabaseChangedEventDelegate -= value; UnadviseIfUnused(); }
         }
 
         public event _IiTunesEvents_OnPlayerPlayEventEventHandler OnPlayerPlayEvent {
             add { SinkHelper.m_OnPlayerPlayEventDelegate += value; }
-            remove { SinkHelper.m_OnPlayerPlayEventDelegate -= value; }
+            remove { SinkHelper.m_OnPlayerPlayEventDelegate -= value; UnadviseIfUnused(); }
         }
 
         public event _IiTunesEvents_OnPlayerStopEventEventHandler OnPlayerStopEvent {
             add { SinkHelper.m_OnPlayerStopEventDelegate += value; }
-            remove { SinkHelper.m_OnPlayerStopEventDelegate -= value; }
+            remove { SinkHelper.m_OnPlayerStopEventDelegate -= value; UnadviseIfUnused(); }
         }
 
         public event _IiTunesEvents_OnPlayerPlayingTrackChangedEventEventHandler OnPlayerPlayingTrackChangedEvent {
             add { SinkHelper.m_OnPlayerPlayingTrackChangedEventDelegate += value; }
-            remove { SinkHelper.m_OnPlayerPlayingTrackChangedEventDelegate -= value; }
+            remove { SinkHelper.m_OnPlayerPlayingTrackChangedEventDelegate -= value; UnadviseIfUnused(); }
         }
 
         public event _IiTunesEvents_OnUserInterfaceEnabledEventEventHandler OnUserInterfaceEnabledEvent {
             add { SinkHelper.m_OnUserInterfaceEnabledEventDelegate += value; }
-            remove { SinkHelper.m_OnUserInterfaceEnabledEventDelegate -= value; }
+            remove { SinkHelper.m_OnUserInterfaceEnabledEventDelegate -= value; UnadviseIfUnused(); }
         }
 
         public event _IiTunesEvents_OnCOMCallsDisabledEventEventHandler OnCOMCallsDisabledEvent {
             add { SinkHelper.m_OnCOMCallsDisabledEventDelegate += value; }
-            remove { SinkHelper.m_OnCOMCallsDisabledEventDelegate -= value; }
+            remove { SinkHelper.m_OnCOMCallsDisabledEventDelegate -= value; UnadviseIfUnused(); }
         }
 
         public event _IiTunesEvents_OnCOMCallsEnabledEventEventHandler OnCOMCallsEnabledEvent {
             add { SinkHelper.m_OnCOMCallsEnabledEventDelegate += value; }
-            remove { SinkHelper.m_OnCOMCallsEnabledEventDelegate -= value; }
+            remove { SinkHelper.m_OnCOMCallsEnabledEventDelegate -= value; UnadviseIfUnused(); }
         }
 
         public event _IiTunesEvents_OnQuittingEventEventHandler OnQuittingEvent {
             add { SinkHelper.m_OnQuittingEventDelegate += value; }
-            remove { SinkHelper.m_OnQuittingEventDelegate -= value; }
+            remove { SinkHelper.m_OnQuittingEventDelegate -= value; UnadviseIfUnused(); }
         }
 
         public event _IiTunesEvents_OnAboutToPromptUserToQuitEventEventHandler OnAboutToPromptUserToQuitEvent {
             add { SinkHelper.m_OnAboutToPromptUserToQuitEventDelegate += value; }
-            remove { SinkHelper.m_OnAboutToPromptUserToQuitEventDelegate -= value; }
+            remove { SinkHelper.m_OnAboutToPromptUserToQuitEventDelegate -= value; UnadviseIfUnused(); }
         }
 
         public event _IiTunesEvents_OnSoundVolumeChangedEventEventHandler OnSoundVolumeChangedEvent {
             add { SinkHelper.m_OnSoundVolumeChangedEventDelegate += value; }
-            remove { SinkHelper.m_OnSoundVolumeChangedEventDelegate -= value; }
+            remove { SinkHelper.m_OnSoundVolumeChangedEventDelegate -= value; UnadviseIfUnused(); }
         }
     }
 
@@ -708,6 +731,10 @@ namespace iTunesLib {
 
         private _IITConvertOperationStatusEvents_SinkHelper m_SinkHelper;
 
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private int m_Cookie;
+
         public _IITConvertOperationStatusEvents_EventProvider(object pointContainer) {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointContainer;
         }
@@ -716,25 +743,36 @@ namespace iTunesLib {
             get {
                 if (m_SinkHelper == null) {
                     Guid iid = typeof(_IITConvertOperationStatusEvents).GUID;
-                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
-                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                     _IITConvertOperationStatusEvents_SinkHelper sinkHelper = new _IITConvertOperationStatusEvents_SinkHelper();
-                    int cookie;
-                    connectionPoint.Advise(sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out m_Cookie);
                     m_SinkHelper = sinkHelper;
                 }
                 return m_SinkHelper;
             }
         }
 
+        // A discarded provider unadvises its sink, as does the removal of the last handler.
+        ~_IITConvertOperationStatusEvents_EventProvider() {
+            if (m_SinkHelper != null) m_ConnectionPoint.Unadvise(m_Cookie);
+        }
+
+        private void UnadviseIfUnused() {
+            if (m_SinkHelper.m_OnConvertOperationStatusChangedEventDelegate == null &&
+                m_SinkHelper.m_OnConvertOperationCompleteEventDelegate == null) {
+                m_ConnectionPoint.Unadvise(m_Cookie);
+                m_SinkHelper = null;
+            }
+        }
+
         public event _IITConvertOperationStatusEvents_OnConvertOperationStatusChangedEventEventHandler OnConvertOperationStatusChangedEvent {
             add { SinkHelper.m_OnConvertOperationStatusChangedEventDelegate += value; }
-            remove { SinkHelper.m_OnConvertOperationStatusChangedEventDelegate -= value; }
+            remove { SinkHelper.m_OnConvertOperationStatusChangedEventDelegate -= value; UnadviseIfUnused(); }
         }
 
         public event _IITConvertOperationStatusEvents_OnConvertOperationCompleteEventEventHandler OnConvertOperationCompleteEvent {
             add { SinkHelper.m_OnConvertOperationCompleteEventDelegate += value; }
-            remove { SinkHelper.m_OnConvertOperationCompleteEventDelegate -= value; }
+            remove { SinkHelper.m_OnConvertOperationCompleteEventDelegate -= value; UnadviseIfUnused(); }
         }
     }
 
