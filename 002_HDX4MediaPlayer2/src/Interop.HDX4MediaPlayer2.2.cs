@@ -396,6 +396,10 @@ namespace HDX4MediaPlayer2 {
         
         private _IHDX4MediaPlayerEventsSink_SinkHelper m_SinkHelper;
         
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private int m_Cookie;
+        
         public _IHDX4MediaPlayerEventsSink_EventProvider(object pointContainer) {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointContainer;
         }
@@ -404,40 +408,54 @@ namespace HDX4MediaPlayer2 {
             get {
                 if (m_SinkHelper == null) {
                     Guid iid = typeof(_IHDX4MediaPlayerEventsSink).GUID;
-                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
-                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                     _IHDX4MediaPlayerEventsSink_SinkHelper sinkHelper = new _IHDX4MediaPlayerEventsSink_SinkHelper();
-                    int cookie;
-                    connectionPoint.Advise(sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out m_Cookie);
                     m_SinkHelper = sinkHelper;
                 }
                 return m_SinkHelper;
             }
         }
         
+        // A discarded provider unadvises its sink, as does the removal of the last handler.
+        ~_IHDX4MediaPlayerEventsSink_EventProvider() {
+            if (m_SinkHelper != null) m_ConnectionPoint.Unadvise(m_Cookie);
+        }
+        
+        private void UnadviseIfUnused() {
+            if (m_SinkHelper.m_OnStartDelegate == null &&
+                m_SinkHelper.m_OnStopDelegate == null &&
+                m_SinkHelper.m_OnPauseDelegate == null &&
+                m_SinkHelper.m_OnProgressDelegate == null &&
+                m_SinkHelper.m_OnErrorDelegate == null) {
+                m_ConnectionPoint.Unadvise(m_Cookie);
+                m_SinkHelper = null;
+            }
+        }
+        
         public event _IHDX4MediaPlayerEventsSink_OnStartEventHandler OnStart {
             add { SinkHelper.m_OnStartDelegate += value; }
-            remove { SinkHelper.m_OnStartDelegate -= value; }
+            remove { SinkHelper.m_OnStartDelegate -= value; UnadviseIfUnused(); }
         }
         
         public event _IHDX4MediaPlayerEventsSink_OnStopEventHandler OnStop {
             add { SinkHelper.m_OnStopDelegate += value; }
-            remove { SinkHelper.m_OnStopDelegate -= value; }
+            remove { SinkHelper.m_OnStopDelegate -= value; UnadviseIfUnused(); }
         }
         
         public event _IHDX4MediaPlayerEventsSink_OnPauseEventHandler OnPause {
             add { SinkHelper.m_OnPauseDelegate += value; }
-            remove { SinkHelper.m_OnPauseDelegate -= value; }
+            remove { SinkHelper.m_OnPauseDelegate -= value; UnadviseIfUnused(); }
         }
         
         public event _IHDX4MediaPlayerEventsSink_OnProgressEventHandler OnProgress {
             add { SinkHelper.m_OnProgressDelegate += value; }
-            remove { SinkHelper.m_OnProgressDelegate -= value; }
+            remove { SinkHelper.m_OnProgressDelegate -= value; UnadviseIfUnused(); }
         }
         
         public event _IHDX4MediaPlayerEventsSink_OnErrorEventHandler OnError {
             add { SinkHelper.m_OnErrorDelegate += value; }
-            remove { SinkHelper.m_OnErrorDelegate -= value; }
+            remove { SinkHelper.m_OnErrorDelegate -= value; UnadviseIfUnused(); }
         }
     }
 
