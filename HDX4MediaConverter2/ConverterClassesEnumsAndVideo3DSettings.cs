@@ -2,10 +2,10 @@ namespace HDX4MediaConverter2 {
     using System.Runtime.InteropServices;
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("F5E57577-6806-443F-A50D-BB08B15D19CB")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IHDX4MCFVideo3DSettings : IHDX4MediaConverterFiltersSettings {
         
         void Get(
@@ -62,7 +62,7 @@ namespace HDX4MediaConverter2 {
     
     [System.Runtime.InteropServices.GuidAttribute("1C0AC99E-CD7E-45F6-81C1-7BEEFE9BF8C0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class CHDX4MediaConverterJobImplClass : IHDX4MediaConverterJob, CHDX4MediaConverterJobImpl, IHDX4MediaConverterJobInfo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -178,7 +178,7 @@ namespace HDX4MediaConverter2 {
     
     [System.Runtime.InteropServices.GuidAttribute("190D0AA2-3608-4406-842C-D3F2B0E670D1")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class CHDX4MediaConverterProfileManagerImplClass : IHDX4MediaConverterProfileManager, CHDX4MediaConverterProfileManagerImpl, IHDX4ManagerComponentsLoader {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -243,7 +243,7 @@ namespace HDX4MediaConverter2 {
     
     [System.Runtime.InteropServices.GuidAttribute("190D0AA2-3608-4406-842C-D3F2B0E670C4")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class CHDX4MediaConverterSampleProfileImplClass : IHDX4MediaConverterSampleProfile, CHDX4MediaConverterSampleProfileImpl {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -307,7 +307,7 @@ namespace HDX4MediaConverter2 {
     
     [System.Runtime.InteropServices.GuidAttribute("9B3AB24F-7EE6-4EA8-8043-4014696A71A1")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class HDX4MediaConverterProcessorManagerClass : IHDX4MediaConverterProcessorManager, HDX4MediaConverterProcessorManager {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace HDX4MediaConverter2
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short)0x100), Guid("4F4653A5-6685-4E46-9597-6C23194B1625"), InterfaceType((short)1)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("4F4653A5-6685-4E46-9597-6C23194B1625"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IHDX4MCFVideoEnhancerSettings : IHDX4MediaConverterFiltersSettings
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace HDX4MediaConverter2
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("86830713-28CC-4D40-A0E2-3C4EB054496C"), InterfaceType((short)1), TypeLibType((short)0x100)]
+    [ComImport, Guid("86830713-28CC-4D40-A0E2-3C4EB054496C"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IHDX4MCFVideoRotarorSettings : IHDX4MediaConverterFiltersSettings
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace HDX4MediaConverter2
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("50729540-F674-4095-9564-B8EC178891BD"), TypeLibType((short)0x100), InterfaceType((short)1)]
+    [ComImport, Guid("50729540-F674-4095-9564-B8EC178891BD"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IHDX4MCFVideoSepiaSettings : IHDX4MediaConverterFiltersSettings
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

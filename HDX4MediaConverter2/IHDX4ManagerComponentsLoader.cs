@@ -3,7 +3,7 @@ namespace HDX4MediaConverter2
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, InterfaceType((short)1), Guid("304CD763-3644-4657-9B45-A27AE682B1BD")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("304CD763-3644-4657-9B45-A27AE682B1BD")]
     public interface IHDX4ManagerComponentsLoader
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

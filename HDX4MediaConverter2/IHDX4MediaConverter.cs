@@ -3,7 +3,7 @@ namespace HDX4MediaConverter2
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("132513A3-83EE-4420-AEBC-D47580902FDD"), TypeLibType((short)0x100), InterfaceType((short)1)]
+    [ComImport, Guid("132513A3-83EE-4420-AEBC-D47580902FDD"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IHDX4MediaConverter
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

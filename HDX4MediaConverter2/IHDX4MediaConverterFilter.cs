@@ -3,7 +3,7 @@ namespace HDX4MediaConverter2
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("0C0D0E9A-90B7-40B3-95C7-0B7521BE6A09"), InterfaceType((short)1), TypeLibType((short)0x100)]
+    [ComImport, Guid("0C0D0E9A-90B7-40B3-95C7-0B7521BE6A09"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IHDX4MediaConverterFilter
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

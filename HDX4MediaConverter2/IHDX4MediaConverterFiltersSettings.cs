@@ -4,7 +4,7 @@ namespace HDX4MediaConverter2
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("4CAF162D-132D-4F7F-A925-B9986C94C9AC"), InterfaceType((short)1), TypeLibType((short)0x100)]
+    [ComImport, Guid("4CAF162D-132D-4F7F-A925-B9986C94C9AC"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IHDX4MediaConverterFiltersSettings
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

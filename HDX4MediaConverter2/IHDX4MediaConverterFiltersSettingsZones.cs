@@ -3,7 +3,7 @@ namespace HDX4MediaConverter2
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short)0x100), Guid("36742C5A-3981-414D-907F-EFAB298F9E45"), InterfaceType((short)1)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("36742C5A-3981-414D-907F-EFAB298F9E45"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IHDX4MediaConverterFiltersSettingsZones
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace HDX4MediaConverter2
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, InterfaceType((short)1), TypeLibType((short)0x100), Guid("1C0AC99E-CD7E-45F6-81C1-7BEEFE9BF8C1")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("1C0AC99E-CD7E-45F6-81C1-7BEEFE9BF8C1")]
     public interface IHDX4MediaConverterJob
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

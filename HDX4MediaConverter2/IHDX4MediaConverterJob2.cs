@@ -3,7 +3,7 @@ namespace HDX4MediaConverter2
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short)0x100), Guid("190D0AA2-3608-4406-842C-D3F2B0E670C6"), InterfaceType((short)1)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("190D0AA2-3608-4406-842C-D3F2B0E670C6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IHDX4MediaConverterJob2
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace iTunesLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("D0A6C1F8-BF3D-4CD8-AC47-FE32BDD17257"), TypeLibType((short) 0x1050)]
+    [Guid("D0A6C1F8-BF3D-4CD8-AC47-FE32BDD17257"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface IITArtwork
     {
@@ -26,7 +26,7 @@ namespace iTunesLib
         string Description { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020005)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020005)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 
-    [TypeLibType((short) 0x1040), Guid("BF2742D7-418C-4858-9AF9-2981B062D23E")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("BF2742D7-418C-4858-9AF9-2981B062D23E")]
     [ComImport]
     public interface IITArtworkCollection : IEnumerable
     {
@@ -36,12 +36,12 @@ namespace iTunesLib
         IITArtwork this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         new IEnumerator GetEnumerator();
     }
 
-    [Guid("CF496DF3-0FED-4D7D-9BD8-529B6E8A082E"), TypeLibType((short) 0x1050)]
+    [Guid("CF496DF3-0FED-4D7D-9BD8-529B6E8A082E"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface IITAudioCDPlaylist : IITPlaylist
     {
@@ -110,7 +110,7 @@ namespace iTunesLib
         void Reveal();
     }
 
-    [Guid("C999F455-C4D5-4AA4-8277-F99753699974"), TypeLibType((short) 0x1050)]
+    [Guid("C999F455-C4D5-4AA4-8277-F99753699974"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface IITBrowserWindow : IITWindow
     {
@@ -159,7 +159,7 @@ namespace iTunesLib
         void set_SelectedPlaylist([In, MarshalAs(UnmanagedType.Struct)] ref object iPlaylist);
     }
 
-    [Guid("7063AAF6-ABA0-493B-B4FC-920A9F105875"), TypeLibType((short) 0x1050)]
+    [Guid("7063AAF6-ABA0-493B-B4FC-920A9F105875"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface IITConvertOperationStatus : IITOperationStatus
     {

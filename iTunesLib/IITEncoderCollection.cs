@@ -16,7 +16,7 @@ namespace iTunesLib
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
         IITEncoder get_ItemByName([In, MarshalAs(UnmanagedType.BStr)] string Name);
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
     }

@@ -8,7 +8,7 @@ namespace iTunesLib {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("iTunesLib._IiTunesEvents\0\0")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(11)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FAppObject | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FPreDeclId)]
     public class iTunesAppClass : IiTunes, iTunesApp, _IiTunesEvents_Event {
         
         /// <summary>
@@ -363,7 +363,7 @@ namespace iTunesLib {
     /// iTunesConvertOperationStatusClass Class
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("D06596AD-C900-41B2-BC68-1B486450FC56")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("iTunesLib._IITConvertOperationStatusEvents\0\0")]
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -281,7 +281,7 @@ namespace iTunesLib {
 
     [ComImport()]
     [Guid("9DD6680B-3EDC-40DB-A771-E6FE4832E34A")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IiTunes {
 
         [DispId(1610743808)]
