@@ -504,7 +504,9 @@ namespace HDX4MediaPlayer2 {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack=4)]
-    public struct tagRECT {        public int left;
+    public struct tagRECT {
+
+        public int left;
 
         public int top;
 

@@ -3,7 +3,6 @@ namespace iTunesLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System;
-    using Microsoft.Win32;
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -4,7 +4,6 @@ namespace iTunesLib
     using System.Runtime.InteropServices;
     using System.Collections;
     using System;
-    using Microsoft.Win32;
     
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
